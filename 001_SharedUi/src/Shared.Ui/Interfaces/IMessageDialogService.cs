@@ -1,0 +1,16 @@
+using System.Text.RegularExpressions;
+using Shared.Ui.Enums;
+
+namespace Shared.Ui.Interfaces;
+
+public interface IMessageDialogService
+{
+	MessageDialogResult Show(string messageBoxText, string caption = "", MessageDialogButton button = MessageDialogButton.OK, MessageDialogIcon icon = MessageDialogIcon.None);
+
+	void ShowError(string messageBoxText, string caption = "")
+	{
+		// clean up the message
+		messageBoxText = Regex.Replace(messageBoxText, @"An unexpected error occurred invoking .*? on the server. .*?Exception:", string.Empty);
+		Show(messageBoxText, caption, MessageDialogButton.OK, MessageDialogIcon.Error);
+	}
+}
