@@ -80,7 +80,7 @@ namespace Shared.Client.Wpf.TerminalDialogs
             }
             catch (Exception ex)
             {
-                _messageDialogService.Show("Error ao inicializar: " + ex.Message, "Erro", MessageDialogButton.Ok, MessageDialogIcon.Error);
+                _messageDialogService.Show("Error ao inicializar: " + ex.Message, "Erro", MessageDialogButton.OK, MessageDialogIcon.Error);
                 DialogResult = false;
             }
         }

@@ -1,0 +1,7 @@
+using System.Windows;
+
+namespace Shared.Wpf.Components;
+
+public class TerminalDialog : Window
+{
+}

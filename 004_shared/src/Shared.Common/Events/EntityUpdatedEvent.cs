@@ -1,0 +1,5 @@
+namespace Shared.Events;
+
+public class EntityUpdatedEvent<TEntity, TKey>
+{
+}

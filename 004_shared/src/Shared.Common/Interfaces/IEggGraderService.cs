@@ -1,0 +1,8 @@
+using Shared.Common.Entities;
+
+namespace Shared.Interfaces;
+
+public interface IEggGraderService
+{
+	Task<List<EggGraderEquipmentConsumable>> GetConsumablesAsync(Guid eggGraderId);
+}

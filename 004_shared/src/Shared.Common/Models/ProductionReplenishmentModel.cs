@@ -1,0 +1,3 @@
+namespace Shared.Common.Models;
+
+public record ProductionReplenishmentModel(Guid ProductId, decimal Quantity);
