@@ -66,7 +66,7 @@ namespace Shared.Client.Wpf.TerminalDialogs
             {
                 _disposables.Add(_entityEventStore.RegisterHandler<EntityUpdatedEvent<ProductionRun, Guid>>(evt =>
                 {
-                    _ = RefreshProductionBatchAsync();
+                    _ = _uiThreadHelper.RunOnUIThreadAsync(InitializeAsync);
                 }));
                 await InitializeAsync();
             };
